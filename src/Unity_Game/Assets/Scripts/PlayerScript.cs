@@ -14,7 +14,7 @@ public class PlayerScript : MonoBehaviour
 
     public Text Scoretext;
 
-    public new AudioSource audioSource;
+    public AudioSource audioSource;
 
     public AudioSource audioSource2;
 
